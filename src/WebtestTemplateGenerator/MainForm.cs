@@ -1,0 +1,185 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Management;
+using System.Xml;
+using System.Text;
+using System.Windows.Forms;
+
+namespace WebtestTemplateGenerator
+{
+    public partial class MainForm : Form
+    {
+        const int Removable = 1;
+        const int LocalDisk = 2;
+        const int CD = 3;
+        const int Network = 4;
+        private int imageIndex;
+        private int selectIndex;
+        private int RemoveDriveImage = 5;
+        private int RemoveDriveSelect = 5;
+        private int LocalDriveImage = 6;
+        private int LocalDriveSelect = 6;
+        private int CDDriveImage = 7;
+        private int CDDriveSelect = 7;
+        private int NetworkDriveImage = 8;
+        private int NetworkDriveSelect = 8;
+        private int FolderImage = 2;
+        private int FolderSelect = 3;
+        public MainForm()
+        {
+            InitializeComponent();
+            populateDrives(this.treeDirectorys);
+            populateDrives(this.treeWriteDirectory);
+        }
+        private void populateDrives(Control ctrl)
+        { 
+            ManagementObjectCollection drives = getDrives();
+            foreach(ManagementObject drive in drives){
+                switch (int.Parse(drive["DriveType"].ToString())){
+                    case Removable:
+                        imageIndex = RemoveDriveImage;
+                        selectIndex = RemoveDriveSelect;
+                        break;
+                    case LocalDisk:
+                        imageIndex = LocalDriveImage;
+                        selectIndex = LocalDriveSelect;
+                        break;
+                    case CD:
+                        imageIndex = CDDriveImage;
+                        selectIndex = CDDriveSelect;
+                        break;
+                    case Network:
+                        imageIndex = NetworkDriveImage;
+                        selectIndex = NetworkDriveSelect;
+                        break;
+                    default:
+                        imageIndex = FolderImage;
+                        selectIndex = FolderSelect;
+                        break;
+                }
+                ((TreeView)ctrl).Nodes.Add(drive["Name"].ToString(), drive["Name"].ToString(), imageIndex, selectIndex);
+            }
+        }
+        protected ManagementObjectCollection getDrives(){
+            ManagementObjectSearcher searcher
+            = new ManagementObjectSearcher("SELECT * From Win32_LogicalDisk ");
+
+            ManagementObjectCollection colDrives = searcher.Get();
+
+            return (colDrives);
+        }
+        private void populateDirectories(Control ctrl, TreeNode tNode){
+            DirectoryInfo dir = new DirectoryInfo(tNode.FullPath.ToString()+"/");
+            DirectoryInfo[] subdir = dir.GetDirectories();
+           
+            foreach (DirectoryInfo info in subdir)
+            {
+                tNode.Nodes.Add(info.Name.ToString(), info.Name.ToString());
+            }
+
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            lblComplete.Visible = false;
+            XmlDocument doc = new XmlDocument();
+            XmlDeclaration xmldecl = doc.CreateXmlDeclaration("1.0", null, null);
+            XmlElement root = doc.CreateElement("project");
+            XmlAttribute projectname = doc.CreateAttribute("name");
+            projectname.Value = txtProjectName.Text;
+            XmlAttribute defaultAttr = doc.CreateAttribute("default");
+            defaultAttr.Value = "test";
+            root.Attributes.Append(projectname);
+            root.Attributes.Append(defaultAttr);
+
+            XmlElement target = doc.CreateElement("target");
+            XmlAttribute name = doc.CreateAttribute("name");
+            name.Value = "test";
+            XmlAttribute descript = doc.CreateAttribute("description");
+            descript.Value = "tests each page in individual test";
+            target.Attributes.Append(name);
+            target.Attributes.Append(descript);
+            DirectoryInfo dir = new DirectoryInfo(treeDirectorys.SelectedNode.FullPath.ToString());
+
+            try{
+            FileInfo[] files = dir.GetFiles();
+                foreach (FileInfo file in files)
+                {
+                    if (file.Extension == "." + lstFileExtensions.SelectedItem.ToString())
+                    {
+                        string outputLoc = treeWriteDirectory.SelectedNode.FullPath.ToString()+"/";
+                        outputLoc += Path.ChangeExtension(file.Name, "xml");
+                        TemplateUtils.writeWebtest(dir.Name, file.Name, outputLoc);
+                        TextReader tr = new StreamReader(outputLoc);
+                        StringBuilder sb = new StringBuilder(tr.ReadToEnd());
+                        
+                        
+                        if (sb.Length < 1)
+                        {
+                            Console.Write("No text\r\n");
+                        }
+                        tr.Close();
+                        File.Delete(outputLoc);
+                        sb.Replace("config;","&config;");
+                        sb.Replace("login;", "&login;");
+                        sb.Replace("VerifyNoError;", "&VerifyNoError;");
+                        sb.Replace("&lt;" , "<");
+                        sb.Replace("&gt;" , ">");
+                        sb.Replace("PUBLIC","");
+                        sb.Replace("\"SYSTEM '../dtd/Project.dtd'\" \"\"", "SYSTEM \"../dtd/Project.dtd\" ");
+                        sb.Replace("invalidPage;","&invalidPage;");
+                        File.WriteAllText(outputLoc, sb.ToString());
+                        
+                    XmlElement ant = doc.CreateElement("ant");
+                    XmlAttribute call = doc.CreateAttribute("antfile");
+                    call.Value = Path.ChangeExtension(file.Name, "xml");
+                    ant.Attributes.Append(call);
+                    target.AppendChild(ant);
+                    }
+                }
+            }
+            catch(Exception e1){
+                Console.WriteLine(e1.Message);
+            }
+            root.AppendChild(target);
+            doc.AppendChild(root);
+            XmlWriter writer = XmlWriter.Create(@"C:\Documents and Settings\TestUser\My Documents\allTests.xml");
+            doc.WriteContentTo(writer);
+            writer.Close();
+            lblComplete.Visible = true;
+        }
+
+        private void treeDirectorys_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            TreeNode tn= e.Node;
+            populateDirectories(((Control)sender),tn);
+        }
+
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label3_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label4_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void treeWriteDirectory_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            TreeNode tn = e.Node;
+            populateDirectories(((Control)sender), tn);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using WebtestTemplateGenerator.Properties;
+using System.Windows.Forms;
+
+namespace WebtestTemplateGenerator
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+    }
+}
