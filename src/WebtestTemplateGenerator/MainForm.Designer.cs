@@ -51,6 +51,7 @@ namespace WebtestTemplateGenerator
             // 
             this.treeDirectorys.Location = new System.Drawing.Point(171, 64);
             this.treeDirectorys.Name = "treeDirectorys";
+            this.treeDirectorys.PathSeparator = "/";
             this.treeDirectorys.Size = new System.Drawing.Size(268, 282);
             this.treeDirectorys.TabIndex = 2;
             this.treeDirectorys.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeDirectorys_AfterSelect);
@@ -123,6 +124,7 @@ namespace WebtestTemplateGenerator
             // 
             this.treeWriteDirectory.Location = new System.Drawing.Point(171, 352);
             this.treeWriteDirectory.Name = "treeWriteDirectory";
+            this.treeWriteDirectory.PathSeparator = "/";
             this.treeWriteDirectory.Size = new System.Drawing.Size(268, 282);
             this.treeWriteDirectory.TabIndex = 10;
             this.treeWriteDirectory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeWriteDirectory_AfterSelect);
