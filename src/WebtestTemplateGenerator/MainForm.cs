@@ -108,14 +108,14 @@ namespace WebtestTemplateGenerator
             DirectoryInfo dir = new DirectoryInfo(treeDirectorys.SelectedNode.FullPath.ToString());
 
             try{
-            FileInfo[] files = dir.GetFiles();
+            FileInfo[] files = dir.GetFiles("*", chkRecursive.Checked ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
                 foreach (FileInfo file in files)
                 {
                     if (file.Extension == "." + lstFileExtensions.SelectedItem.ToString())
                     {
                         string outputLoc = treeWriteDirectory.SelectedNode.FullPath.ToString()+"/";
                         outputLoc += Path.ChangeExtension(file.Name, "xml");
-                        TemplateUtils.writeWebtest(dir.Name, file.Name, outputLoc);
+                        TemplateUtils.writeWebtest(textBox1.Text, dir.Name + file.DirectoryName.Substring(dir.FullName.Length).Replace(Path.DirectorySeparatorChar, '/'), file.Name, outputLoc);
                         TextReader tr = new StreamReader(outputLoc);
                         StringBuilder sb = new StringBuilder(tr.ReadToEnd());
                         
@@ -149,7 +149,7 @@ namespace WebtestTemplateGenerator
             }
             root.AppendChild(target);
             doc.AppendChild(root);
-            XmlWriter writer = XmlWriter.Create(@"C:\Documents and Settings\TestUser\My Documents\allTests.xml");
+            XmlWriter writer = XmlWriter.Create(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "allTests.xml"));
             doc.WriteContentTo(writer);
             writer.Close();
             lblComplete.Visible = true;

@@ -6,7 +6,7 @@ namespace WebtestTemplateGenerator
 {
     class TemplateUtils
     {
-        public static void writeWebtest(string dir, string file, string targetDir)
+        public static void writeWebtest(string testUrl, string dir, string file, string targetDir)
         {
             XmlDocument doc = new XmlDocument();
 
@@ -64,7 +64,7 @@ namespace WebtestTemplateGenerator
 
             
             XmlAttribute url = doc.CreateAttribute("url");
-            url.Value = "/" + dir + "/" + file;            
+            url.Value = testUrl + "/" + dir + "/" + file;            
             invoke.Attributes.Append(url);
                          
             webtestTag.InnerText += storeProperty.OuterXml + "\r\n" + invoke.OuterXml + "\r\n"+

@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace WebtestTemplateGenerator.Tests
@@ -31,19 +32,34 @@ namespace WebtestTemplateGenerator.Tests
             return (TreeView)form.Controls[name];
         }
 
+        // whether a drive's node stands for the drive that holds path
+        private static bool holds(TreeNode drive, string path)
+        {
+            return new DirectoryInfo(drive.FullPath + "/").FullName == new DirectoryInfo(Path.GetPathRoot(path)).FullName;
+        }
+
         // selects the nodes from the drive down to path, as a user clicks them
         private TreeNode selectFolder(TreeView tree, string path)
         {
-            string root = Path.GetPathRoot(path);
-            TreeNode node = tree.Nodes.Cast<TreeNode>()
-                .First(n => new DirectoryInfo(n.FullPath + "/").FullName == new DirectoryInfo(root).FullName);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().First(n => holds(n, path));
             tree.SelectedNode = node;
-            foreach (string part in path.Substring(root.Length).Split(new[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string part in path.Substring(Path.GetPathRoot(path).Length).Split(new[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries))
             {
                 node = node.Nodes[part];
                 tree.SelectedNode = node;
             }
             return node;
+        }
+
+        // picks the folders in both trees and presses Build Templates; returns the allTests.xml it wrote
+        private XDocument buildTemplates(string pages, string output)
+        {
+            string allTests = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "allTests.xml");
+            File.Delete(allTests);
+            selectFolder(tree("treeDirectorys"), pages);
+            selectFolder(tree("treeWriteDirectory"), output);
+            ((Button)form.Controls["button1"]).PerformClick();
+            return XDocument.Load(allTests);
         }
 
         [Fact]
@@ -52,8 +68,7 @@ namespace WebtestTemplateGenerator.Tests
             foreach (string name in new[] { "treeDirectorys", "treeWriteDirectory" })
             {
                 Assert.Equal(DriveInfo.GetDrives().Length, tree(name).Nodes.Count);
-                Assert.Contains(tree(name).Nodes.Cast<TreeNode>(),
-                    n => new DirectoryInfo(n.FullPath + "/").FullName == new DirectoryInfo(Path.GetPathRoot(folder)).FullName);
+                Assert.Contains(tree(name).Nodes.Cast<TreeNode>(), n => holds(n, folder));
             }
         }
 
@@ -68,6 +83,61 @@ namespace WebtestTemplateGenerator.Tests
             TreeNode node = selectFolder(tree(name), folder);
 
             Assert.Equal(new[] { "pages", "tests" }, node.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void BuildTemplatesWritesATestPerPageAndAllTests()
+        {
+            string app = Directory.CreateDirectory(Path.Combine(folder, "app")).FullName;
+            string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
+            File.WriteAllText(Path.Combine(app, "index.php"), "<?php ?>");
+            File.WriteAllText(Path.Combine(app, "about.php"), "<?php ?>");
+            File.WriteAllText(Path.Combine(app, "notes.txt"), "notes");
+            form.Controls["txtProjectName"].Text = "Shop";
+            ((ComboBox)form.Controls["lstFileExtensions"]).SelectedItem = "php";
+
+            XDocument allTests = buildTemplates(app, output);
+
+            Assert.Equal(new[] { "about.xml", "index.xml" }, Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(f => f));
+            string test = File.ReadAllText(Path.Combine(output, "index.xml"));
+            Assert.Contains("<!DOCTYPE project  SYSTEM \"../dtd/Project.dtd\" >", test);
+            foreach (string entity in new[] { "&config;", "&login;", "&VerifyNoError;", "&invalidPage;" })
+            {
+                Assert.Contains(entity, test);
+            }
+            Assert.Contains("<invoke description=\"Test_index.php\" url=\"/app/index.php\" />", test);
+            Assert.Equal("Shop", (string)allTests.Root.Attribute("name"));
+            Assert.Equal(new[] { "about.xml", "index.xml" },
+                allTests.Root.Element("target").Elements("ant").Select(a => (string)a.Attribute("antfile")).OrderBy(f => f));
+            Assert.True(form.Controls["lblComplete"].Visible);
+        }
+
+        [Fact]
+        public void RecursiveTakesPagesInSubfoldersWithTheTestUrl()
+        {
+            string app = Directory.CreateDirectory(Path.Combine(folder, "app")).FullName;
+            string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(app, "sub")).FullName, "deep.php"), "<?php ?>");
+            ((CheckBox)form.Controls["chkRecursive"]).Checked = true;
+            form.Controls["textBox1"].Text = "http://localhost:8080";
+            ((ComboBox)form.Controls["lstFileExtensions"]).SelectedItem = "php";
+
+            buildTemplates(app, output);
+
+            Assert.Contains("url=\"http://localhost:8080/app/sub/deep.php\"", File.ReadAllText(Path.Combine(output, "deep.xml")));
+        }
+
+        [Fact]
+        public void NoExtensionPickedWritesNoTestsAndAnEmptyTarget()
+        {
+            string app = Directory.CreateDirectory(Path.Combine(folder, "app")).FullName;
+            string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
+            File.WriteAllText(Path.Combine(app, "index.php"), "<?php ?>");
+
+            XDocument allTests = buildTemplates(app, output);
+
+            Assert.Empty(Directory.GetFiles(output));
+            Assert.Empty(allTests.Root.Element("target").Elements());
         }
     }
 }
