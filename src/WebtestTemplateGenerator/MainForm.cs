@@ -71,11 +71,16 @@ namespace WebtestTemplateGenerator
         }
         private void populateDirectories(Control ctrl, TreeNode tNode){
             DirectoryInfo dir = new DirectoryInfo(tNode.FullPath.ToString()+"/");
+            try{
             DirectoryInfo[] subdir = dir.GetDirectories();
            
             foreach (DirectoryInfo info in subdir)
             {
                 tNode.Nodes.Add(info.Name.ToString(), info.Name.ToString());
+            }
+            }
+            catch(Exception e1){
+                Console.WriteLine(e1.Message);
             }
 
         }
@@ -105,16 +110,16 @@ namespace WebtestTemplateGenerator
             descript.Value = "tests each page in individual test";
             target.Attributes.Append(name);
             target.Attributes.Append(descript);
+            try{
             DirectoryInfo dir = new DirectoryInfo(treeDirectorys.SelectedNode.FullPath.ToString());
 
-            try{
             FileInfo[] files = dir.GetFiles("*", chkRecursive.Checked ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
                 foreach (FileInfo file in files)
                 {
                     if (file.Extension == "." + lstFileExtensions.SelectedItem.ToString())
                     {
                         string outputLoc = treeWriteDirectory.SelectedNode.FullPath.ToString()+"/";
-                        outputLoc += Path.ChangeExtension(file.Name, "xml");
+                        outputLoc += Path.ChangeExtension(file.FullName.Substring(dir.FullName.Length).TrimStart(Path.DirectorySeparatorChar).Replace(Path.DirectorySeparatorChar, '_'), "xml");
                         TemplateUtils.writeWebtest(textBox1.Text, dir.Name + file.DirectoryName.Substring(dir.FullName.Length).Replace(Path.DirectorySeparatorChar, '/'), file.Name, outputLoc);
                         TextReader tr = new StreamReader(outputLoc);
                         StringBuilder sb = new StringBuilder(tr.ReadToEnd());
@@ -138,7 +143,7 @@ namespace WebtestTemplateGenerator
                         
                     XmlElement ant = doc.CreateElement("ant");
                     XmlAttribute call = doc.CreateAttribute("antfile");
-                    call.Value = Path.ChangeExtension(file.Name, "xml");
+                    call.Value = Path.GetFileName(outputLoc);
                     ant.Attributes.Append(call);
                     target.AppendChild(ant);
                     }
@@ -146,6 +151,8 @@ namespace WebtestTemplateGenerator
             }
             catch(Exception e1){
                 Console.WriteLine(e1.Message);
+                MessageBox.Show(e1.Message);
+                return;
             }
             root.AppendChild(target);
             doc.AppendChild(root);

@@ -12,7 +12,7 @@ namespace WebtestTemplateGenerator
 
             XmlDeclaration xmldecl = doc.CreateXmlDeclaration("1.0", null, null);
             XmlDocumentType xmltype =
-            doc.CreateDocumentType("project", "SYSTEM '../dtd/Project.dtd'", null, null);
+            doc.CreateDocumentType("project", null, "../dtd/Project.dtd", null);
 
             doc.AppendChild(xmldecl);
             doc.AppendChild(xmltype);
@@ -29,7 +29,7 @@ namespace WebtestTemplateGenerator
             root.Attributes.Append(basedir);
             root.Attributes.Append(defaultAttr);
 
-            root.AppendChild(addPropertyTag(ref doc, "name", "C:/progra~1/webtest", ""));
+            root.AppendChild(addPropertyTag(ref doc, "webtest.home", "C:/progra~1/webtest", ""));
             root.AppendChild(addImportTag(ref doc, "${webtest.home}/webtest.xml")); 
             root.AppendChild(addPropertyTag(ref doc, "wt.resultpath", "../results", "")); 
             root.AppendChild(addPropertyTag(ref doc, "", "", "../includes/login.properties"));
@@ -67,9 +67,12 @@ namespace WebtestTemplateGenerator
             url.Value = testUrl + "/" + dir + "/" + file;            
             invoke.Attributes.Append(url);
                          
-            webtestTag.InnerText += storeProperty.OuterXml + "\r\n" + invoke.OuterXml + "\r\n"+
+            webtestTag.AppendChild(storeProperty);
+            webtestTag.AppendChild(doc.CreateTextNode("\r\n"));
+            webtestTag.AppendChild(invoke);
+            webtestTag.AppendChild(doc.CreateTextNode("\r\n"+
 	"\tVerifyNoError;\r\n"+
-            "invalidPage;\r\n";
+            "invalidPage;\r\n"));
             target.AppendChild(webtestTag);
             
             root.AppendChild(target);

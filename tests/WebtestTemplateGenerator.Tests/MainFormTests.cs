@@ -12,6 +12,7 @@ namespace WebtestTemplateGenerator.Tests
     {
         private MainForm form = new MainForm();
         private string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private int messages;
 
         public MainFormTests()
         {
@@ -51,15 +52,31 @@ namespace WebtestTemplateGenerator.Tests
             return node;
         }
 
-        // picks the folders in both trees and presses Build Templates; returns the allTests.xml it wrote
+        // picks the folders in both trees, if given, and presses Build Templates, counting and closing the messages it shows;
+        // returns the allTests.xml it wrote, or null
         private XDocument buildTemplates(string pages, string output)
         {
             string allTests = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "allTests.xml");
             File.Delete(allTests);
-            selectFolder(tree("treeDirectorys"), pages);
-            selectFolder(tree("treeWriteDirectory"), output);
-            ((Button)form.Controls["button1"]).PerformClick();
-            return XDocument.Load(allTests);
+            if (pages != null)
+            {
+                selectFolder(tree("treeDirectorys"), pages);
+                selectFolder(tree("treeWriteDirectory"), output);
+            }
+            using (Timer closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        messages++;
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                ((Button)form.Controls["button1"]).PerformClick();
+            }
+            return File.Exists(allTests) ? XDocument.Load(allTests) : null;
         }
 
         [Fact]
@@ -83,6 +100,11 @@ namespace WebtestTemplateGenerator.Tests
             TreeNode node = selectFolder(tree(name), folder);
 
             Assert.Equal(new[] { "pages", "tests" }, node.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
+
+            // a folder removed since it was listed lists nothing
+            Directory.Delete(Path.Combine(folder, "pages"));
+            tree(name).SelectedNode = node.Nodes["pages"];
+            Assert.Empty(node.Nodes["pages"].Nodes);
         }
 
         [Fact]
@@ -91,23 +113,24 @@ namespace WebtestTemplateGenerator.Tests
             string app = Directory.CreateDirectory(Path.Combine(folder, "app")).FullName;
             string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
             File.WriteAllText(Path.Combine(app, "index.php"), "<?php ?>");
-            File.WriteAllText(Path.Combine(app, "about.php"), "<?php ?>");
+            File.WriteAllText(Path.Combine(app, "terms&conditions.php"), "<?php ?>");
             File.WriteAllText(Path.Combine(app, "notes.txt"), "notes");
             form.Controls["txtProjectName"].Text = "Shop";
             ((ComboBox)form.Controls["lstFileExtensions"]).SelectedItem = "php";
 
             XDocument allTests = buildTemplates(app, output);
 
-            Assert.Equal(new[] { "about.xml", "index.xml" }, Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(f => f));
-            string test = File.ReadAllText(Path.Combine(output, "index.xml"));
-            Assert.Contains("<!DOCTYPE project  SYSTEM \"../dtd/Project.dtd\" >", test);
+            Assert.Equal(new[] { "index.xml", "terms&conditions.xml" }, Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(f => f));
+            string test = File.ReadAllText(Path.Combine(output, "terms&conditions.xml"));
+            Assert.Contains("<!DOCTYPE project SYSTEM \"../dtd/Project.dtd\">", test);
+            Assert.Contains("<property name=\"webtest.home\" location=\"C:/progra~1/webtest\" />", test);
             foreach (string entity in new[] { "&config;", "&login;", "&VerifyNoError;", "&invalidPage;" })
             {
                 Assert.Contains(entity, test);
             }
-            Assert.Contains("<invoke description=\"Test_index.php\" url=\"/app/index.php\" />", test);
+            Assert.Contains("<invoke description=\"Test_terms&amp;conditions.php\" url=\"/app/terms&amp;conditions.php\" />", test);
             Assert.Equal("Shop", (string)allTests.Root.Attribute("name"));
-            Assert.Equal(new[] { "about.xml", "index.xml" },
+            Assert.Equal(new[] { "index.xml", "terms&conditions.xml" },
                 allTests.Root.Element("target").Elements("ant").Select(a => (string)a.Attribute("antfile")).OrderBy(f => f));
             Assert.True(form.Controls["lblComplete"].Visible);
         }
@@ -117,27 +140,32 @@ namespace WebtestTemplateGenerator.Tests
         {
             string app = Directory.CreateDirectory(Path.Combine(folder, "app")).FullName;
             string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
-            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(app, "sub")).FullName, "deep.php"), "<?php ?>");
+            File.WriteAllText(Path.Combine(app, "index.php"), "<?php ?>");
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(app, "sub")).FullName, "index.php"), "<?php ?>");
             ((CheckBox)form.Controls["chkRecursive"]).Checked = true;
             form.Controls["textBox1"].Text = "http://localhost:8080";
             ((ComboBox)form.Controls["lstFileExtensions"]).SelectedItem = "php";
 
-            buildTemplates(app, output);
+            XDocument allTests = buildTemplates(app, output);
 
-            Assert.Contains("url=\"http://localhost:8080/app/sub/deep.php\"", File.ReadAllText(Path.Combine(output, "deep.xml")));
+            Assert.Equal(new[] { "index.xml", "sub_index.xml" },
+                allTests.Root.Element("target").Elements("ant").Select(a => (string)a.Attribute("antfile")).OrderBy(f => f));
+            Assert.Contains("url=\"http://localhost:8080/app/sub/index.php\"", File.ReadAllText(Path.Combine(output, "sub_index.xml")));
         }
 
         [Fact]
-        public void NoExtensionPickedWritesNoTestsAndAnEmptyTarget()
+        public void NoFolderOrNoExtensionPickedShowsTheErrorAndWritesNothing()
         {
             string app = Directory.CreateDirectory(Path.Combine(folder, "app")).FullName;
             string output = Directory.CreateDirectory(Path.Combine(folder, "out")).FullName;
             File.WriteAllText(Path.Combine(app, "index.php"), "<?php ?>");
 
-            XDocument allTests = buildTemplates(app, output);
+            Assert.Null(buildTemplates(null, null));
+            Assert.Null(buildTemplates(app, output));
 
+            Assert.Equal(2, messages);
             Assert.Empty(Directory.GetFiles(output));
-            Assert.Empty(allTests.Root.Element("target").Elements());
+            Assert.False(form.Controls["lblComplete"].Visible);
         }
     }
 }
