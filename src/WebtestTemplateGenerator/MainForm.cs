@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Management;
 using System.Xml;
 using System.Text;
@@ -32,7 +31,7 @@ namespace WebtestTemplateGenerator
             populateDrives(this.treeDirectorys);
             populateDrives(this.treeWriteDirectory);
         }
-        private void populateDrives(Control ctrl)
+        private void populateDrives(TreeView tree)
         { 
             ManagementObjectCollection drives = getDrives();
             foreach(ManagementObject drive in drives){
@@ -58,25 +57,23 @@ namespace WebtestTemplateGenerator
                         selectIndex = FolderSelect;
                         break;
                 }
-                ((TreeView)ctrl).Nodes.Add(drive["Name"].ToString(), drive["Name"].ToString(), imageIndex, selectIndex);
+                tree.Nodes.Add(drive["Name"].ToString(), drive["Name"].ToString(), imageIndex, selectIndex);
             }
         }
         protected ManagementObjectCollection getDrives(){
             ManagementObjectSearcher searcher
             = new ManagementObjectSearcher("SELECT * From Win32_LogicalDisk ");
 
-            ManagementObjectCollection colDrives = searcher.Get();
-
-            return (colDrives);
+            return searcher.Get();
         }
         private void populateDirectories(Control ctrl, TreeNode tNode){
-            DirectoryInfo dir = new DirectoryInfo(tNode.FullPath.ToString()+"/");
+            DirectoryInfo dir = new DirectoryInfo(tNode.FullPath+"/");
             try{
             DirectoryInfo[] subdir = dir.GetDirectories();
            
             foreach (DirectoryInfo info in subdir)
             {
-                tNode.Nodes.Add(info.Name.ToString(), info.Name.ToString());
+                tNode.Nodes.Add(info.Name, info.Name);
             }
             }
             catch(Exception e1){
@@ -94,7 +91,6 @@ namespace WebtestTemplateGenerator
         {
             lblComplete.Visible = false;
             XmlDocument doc = new XmlDocument();
-            XmlDeclaration xmldecl = doc.CreateXmlDeclaration("1.0", null, null);
             XmlElement root = doc.CreateElement("project");
             XmlAttribute projectname = doc.CreateAttribute("name");
             projectname.Value = txtProjectName.Text;
@@ -111,14 +107,14 @@ namespace WebtestTemplateGenerator
             target.Attributes.Append(name);
             target.Attributes.Append(descript);
             try{
-            DirectoryInfo dir = new DirectoryInfo(treeDirectorys.SelectedNode.FullPath.ToString());
+            DirectoryInfo dir = new DirectoryInfo(treeDirectorys.SelectedNode.FullPath);
 
             FileInfo[] files = dir.GetFiles("*", chkRecursive.Checked ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
                 foreach (FileInfo file in files)
                 {
                     if (file.Extension == "." + lstFileExtensions.SelectedItem.ToString())
                     {
-                        string outputLoc = treeWriteDirectory.SelectedNode.FullPath.ToString()+"/";
+                        string outputLoc = treeWriteDirectory.SelectedNode.FullPath+"/";
                         outputLoc += Path.ChangeExtension(file.FullName.Substring(dir.FullName.Length).TrimStart(Path.DirectorySeparatorChar).Replace(Path.DirectorySeparatorChar, '_'), "xml");
                         TemplateUtils.writeWebtest(textBox1.Text, dir.Name + file.DirectoryName.Substring(dir.FullName.Length).Replace(Path.DirectorySeparatorChar, '/'), file.Name, outputLoc);
                         TextReader tr = new StreamReader(outputLoc);
@@ -164,8 +160,7 @@ namespace WebtestTemplateGenerator
 
         private void treeDirectorys_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            TreeNode tn= e.Node;
-            populateDirectories(((Control)sender),tn);
+            populateDirectories((Control)sender, e.Node);
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
@@ -185,8 +180,7 @@ namespace WebtestTemplateGenerator
 
         private void treeWriteDirectory_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            TreeNode tn = e.Node;
-            populateDirectories(((Control)sender), tn);
+            populateDirectories((Control)sender, e.Node);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using WebtestTemplateGenerator.Properties;
 using System.Windows.Forms;
 
 namespace WebtestTemplateGenerator

@@ -1,4 +1,3 @@
-using WebtestTemplateGenerator.Properties;
 namespace WebtestTemplateGenerator.Properties
 {
     using System.CodeDom.Compiler;
