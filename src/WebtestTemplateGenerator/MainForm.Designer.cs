@@ -18,16 +18,16 @@ namespace WebtestTemplateGenerator
             this.lblProjectName = new System.Windows.Forms.Label();
             this.txtProjectName = new System.Windows.Forms.TextBox();
             this.treeDirectorys = new System.Windows.Forms.TreeView();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnBuildTemplates = new System.Windows.Forms.Button();
             this.lstFileExtensions = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lblFileExtensions = new System.Windows.Forms.Label();
+            this.lblSearchDirectory = new System.Windows.Forms.Label();
             this.chkRecursive = new System.Windows.Forms.CheckBox();
             this.lblComplete = new System.Windows.Forms.Label();
             this.treeWriteDirectory = new System.Windows.Forms.TreeView();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.lblWriteDirectory = new System.Windows.Forms.Label();
+            this.lblTestUrl = new System.Windows.Forms.Label();
+            this.txtTestUrl = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // lblProjectName
@@ -38,7 +38,7 @@ namespace WebtestTemplateGenerator
             this.lblProjectName.Size = new System.Drawing.Size(71, 13);
             this.lblProjectName.TabIndex = 0;
             this.lblProjectName.Text = "Project Name";
-            this.lblProjectName.Click += new System.EventHandler(this.label1_Click);
+            this.lblProjectName.Click += new System.EventHandler(this.lblProjectName_Click);
             // 
             // txtProjectName
             // 
@@ -56,15 +56,15 @@ namespace WebtestTemplateGenerator
             this.treeDirectorys.TabIndex = 2;
             this.treeDirectorys.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeDirectorys_AfterSelect);
             // 
-            // button1
+            // btnBuildTemplates
             // 
-            this.button1.Location = new System.Drawing.Point(16, 191);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "Build Templates";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnBuildTemplates.Location = new System.Drawing.Point(16, 191);
+            this.btnBuildTemplates.Name = "btnBuildTemplates";
+            this.btnBuildTemplates.Size = new System.Drawing.Size(75, 23);
+            this.btnBuildTemplates.TabIndex = 3;
+            this.btnBuildTemplates.Text = "Build Templates";
+            this.btnBuildTemplates.UseVisualStyleBackColor = true;
+            this.btnBuildTemplates.Click += new System.EventHandler(this.btnBuildTemplates_Click);
             // 
             // lstFileExtensions
             // 
@@ -80,23 +80,23 @@ namespace WebtestTemplateGenerator
             this.lstFileExtensions.Size = new System.Drawing.Size(121, 21);
             this.lstFileExtensions.TabIndex = 4;
             // 
-            // label1
+            // lblFileExtensions
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(13, 44);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(77, 13);
-            this.label1.TabIndex = 5;
-            this.label1.Text = "File Extensions";
+            this.lblFileExtensions.AutoSize = true;
+            this.lblFileExtensions.Location = new System.Drawing.Point(13, 44);
+            this.lblFileExtensions.Name = "lblFileExtensions";
+            this.lblFileExtensions.Size = new System.Drawing.Size(77, 13);
+            this.lblFileExtensions.TabIndex = 5;
+            this.lblFileExtensions.Text = "File Extensions";
             // 
-            // label2
+            // lblSearchDirectory
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(13, 64);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(127, 13);
-            this.label2.TabIndex = 6;
-            this.label2.Text = "Pick a directory to search";
+            this.lblSearchDirectory.AutoSize = true;
+            this.lblSearchDirectory.Location = new System.Drawing.Point(13, 64);
+            this.lblSearchDirectory.Name = "lblSearchDirectory";
+            this.lblSearchDirectory.Size = new System.Drawing.Size(127, 13);
+            this.lblSearchDirectory.TabIndex = 6;
+            this.lblSearchDirectory.Text = "Pick a directory to search";
             // 
             // chkRecursive
             // 
@@ -107,7 +107,7 @@ namespace WebtestTemplateGenerator
             this.chkRecursive.TabIndex = 8;
             this.chkRecursive.Text = "Recursive?";
             this.chkRecursive.UseVisualStyleBackColor = true;
-            this.chkRecursive.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chkRecursive.CheckedChanged += new System.EventHandler(this.chkRecursive_CheckedChanged);
             // 
             // lblComplete
             // 
@@ -129,48 +129,48 @@ namespace WebtestTemplateGenerator
             this.treeWriteDirectory.TabIndex = 10;
             this.treeWriteDirectory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeWriteDirectory_AfterSelect);
             // 
-            // label3
+            // lblWriteDirectory
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(16, 352);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(85, 13);
-            this.label3.TabIndex = 11;
-            this.label3.Text = "Write test files to";
-            this.label3.Click += new System.EventHandler(this.label3_Click);
+            this.lblWriteDirectory.AutoSize = true;
+            this.lblWriteDirectory.Location = new System.Drawing.Point(16, 352);
+            this.lblWriteDirectory.Name = "lblWriteDirectory";
+            this.lblWriteDirectory.Size = new System.Drawing.Size(85, 13);
+            this.lblWriteDirectory.TabIndex = 11;
+            this.lblWriteDirectory.Text = "Write test files to";
+            this.lblWriteDirectory.Click += new System.EventHandler(this.lblWriteDirectory_Click);
             // 
-            // label4
+            // lblTestUrl
             // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(389, 10);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(78, 13);
-            this.label4.TabIndex = 12;
-            this.label4.Text = "URL for testing";
-            this.label4.Click += new System.EventHandler(this.label4_Click);
+            this.lblTestUrl.AutoSize = true;
+            this.lblTestUrl.Location = new System.Drawing.Point(389, 10);
+            this.lblTestUrl.Name = "lblTestUrl";
+            this.lblTestUrl.Size = new System.Drawing.Size(78, 13);
+            this.lblTestUrl.TabIndex = 12;
+            this.lblTestUrl.Text = "URL for testing";
+            this.lblTestUrl.Click += new System.EventHandler(this.lblTestUrl_Click);
             // 
-            // textBox1
+            // txtTestUrl
             // 
-            this.textBox1.Location = new System.Drawing.Point(473, 10);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(223, 20);
-            this.textBox1.TabIndex = 13;
+            this.txtTestUrl.Location = new System.Drawing.Point(473, 10);
+            this.txtTestUrl.Name = "txtTestUrl";
+            this.txtTestUrl.Size = new System.Drawing.Size(223, 20);
+            this.txtTestUrl.TabIndex = 13;
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(763, 532);
-            this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.txtTestUrl);
+            this.Controls.Add(this.lblTestUrl);
+            this.Controls.Add(this.lblWriteDirectory);
             this.Controls.Add(this.treeWriteDirectory);
             this.Controls.Add(this.lblComplete);
             this.Controls.Add(this.chkRecursive);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblSearchDirectory);
+            this.Controls.Add(this.lblFileExtensions);
             this.Controls.Add(this.lstFileExtensions);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnBuildTemplates);
             this.Controls.Add(this.treeDirectorys);
             this.Controls.Add(this.txtProjectName);
             this.Controls.Add(this.lblProjectName);
@@ -183,15 +183,15 @@ namespace WebtestTemplateGenerator
         private System.Windows.Forms.Label lblProjectName;
         private System.Windows.Forms.TextBox txtProjectName;
         private System.Windows.Forms.TreeView treeDirectorys;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnBuildTemplates;
         private System.Windows.Forms.ComboBox lstFileExtensions;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblFileExtensions;
+        private System.Windows.Forms.Label lblSearchDirectory;
         private System.Windows.Forms.CheckBox chkRecursive;
         private System.Windows.Forms.Label lblComplete;
         private System.Windows.Forms.TreeView treeWriteDirectory;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.Label lblWriteDirectory;
+        private System.Windows.Forms.Label lblTestUrl;
+        private System.Windows.Forms.TextBox txtTestUrl;
     }
 }

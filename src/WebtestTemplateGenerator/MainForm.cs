@@ -82,12 +82,12 @@ namespace WebtestTemplateGenerator
 
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lblProjectName_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnBuildTemplates_Click(object sender, EventArgs e)
         {
             lblComplete.Visible = false;
             XmlDocument doc = new XmlDocument();
@@ -116,7 +116,7 @@ namespace WebtestTemplateGenerator
                     {
                         string outputLoc = treeWriteDirectory.SelectedNode.FullPath+"/";
                         outputLoc += Path.ChangeExtension(file.FullName.Substring(dir.FullName.Length).TrimStart(Path.DirectorySeparatorChar).Replace(Path.DirectorySeparatorChar, '_'), "xml");
-                        TemplateUtils.writeWebtest(textBox1.Text, dir.Name + file.DirectoryName.Substring(dir.FullName.Length).Replace(Path.DirectorySeparatorChar, '/'), file.Name, outputLoc);
+                        TemplateUtils.writeWebtest(txtTestUrl.Text, dir.Name + file.DirectoryName.Substring(dir.FullName.Length).Replace(Path.DirectorySeparatorChar, '/'), file.Name, outputLoc);
                         TextReader tr = new StreamReader(outputLoc);
                         StringBuilder sb = new StringBuilder(tr.ReadToEnd());
                         
@@ -163,17 +163,17 @@ namespace WebtestTemplateGenerator
             populateDirectories((Control)sender, e.Node);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkRecursive_CheckedChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void label3_Click(object sender, EventArgs e)
+        private void lblWriteDirectory_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void label4_Click(object sender, EventArgs e)
+        private void lblTestUrl_Click(object sender, EventArgs e)
         {
 
         }

@@ -74,7 +74,7 @@ namespace WebtestTemplateGenerator.Tests
                     }
                 };
                 closer.Start();
-                ((Button)form.Controls["button1"]).PerformClick();
+                ((Button)form.Controls["btnBuildTemplates"]).PerformClick();
             }
             return File.Exists(allTests) ? XDocument.Load(allTests) : null;
         }
@@ -143,7 +143,7 @@ namespace WebtestTemplateGenerator.Tests
             File.WriteAllText(Path.Combine(app, "index.php"), "<?php ?>");
             File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(app, "sub")).FullName, "index.php"), "<?php ?>");
             ((CheckBox)form.Controls["chkRecursive"]).Checked = true;
-            form.Controls["textBox1"].Text = "http://localhost:8080";
+            form.Controls["txtTestUrl"].Text = "http://localhost:8080";
             ((ComboBox)form.Controls["lstFileExtensions"]).SelectedItem = "php";
 
             XDocument allTests = buildTemplates(app, output);
