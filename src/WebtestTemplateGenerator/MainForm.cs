@@ -15,8 +15,8 @@ namespace WebtestTemplateGenerator
         const int Network = 4;
         private int imageIndex;
         private int selectIndex;
-        private int RemoveDriveImage = 5;
-        private int RemoveDriveSelect = 5;
+        private int RemovableDriveImage = 5;
+        private int RemovableDriveSelect = 5;
         private int LocalDriveImage = 6;
         private int LocalDriveSelect = 6;
         private int CDDriveImage = 7;
@@ -37,8 +37,8 @@ namespace WebtestTemplateGenerator
             foreach(ManagementObject drive in drives){
                 switch (int.Parse(drive["DriveType"].ToString())){
                     case Removable:
-                        imageIndex = RemoveDriveImage;
-                        selectIndex = RemoveDriveSelect;
+                        imageIndex = RemovableDriveImage;
+                        selectIndex = RemovableDriveSelect;
                         break;
                     case LocalDisk:
                         imageIndex = LocalDriveImage;

@@ -5,7 +5,7 @@ namespace WebtestTemplateGenerator
 {
     class TemplateUtils
     {
-        public static void writeWebtest(string testUrl, string dir, string file, string targetDir)
+        public static void writeWebtest(string testUrl, string dir, string file, string targetFile)
         {
             XmlDocument doc = new XmlDocument();
 
@@ -76,7 +76,7 @@ namespace WebtestTemplateGenerator
             
             root.AppendChild(target);
             doc.AppendChild(root);
-            doc.Save(targetDir);
+            doc.Save(targetFile);
         }
 
         private static XmlElement addPropertyTag(ref XmlDocument test, string name, string location, string file)
